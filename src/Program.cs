@@ -72,7 +72,7 @@ namespace ConsoleApplication1
             *b = 24;
             *b = 0;
             // Writes go straight to a's storage, so this prints 0, the last value stored.
-            Console.WriteLine(*(int*) b);
+            Console.WriteLine(*b);
             
             // The cast keeps only 32 bits of the address, so on a 64-bit process the printed
             // number can differ from the real pointer value.
